@@ -24,7 +24,7 @@ namespace DalbeTia.MG34
 
         private void LoadAssets()
         {
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "DalbeTia.MG34");
+            new Harmony("DalbeTia.MG34").PatchAll(Assembly.GetExecutingAssembly());
 
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "DalbeTia.MG34", "", "", "mg34", "");
         }
